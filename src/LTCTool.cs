@@ -15,6 +15,16 @@ using CsvHelper.Configuration.Attributes;
 using System.ComponentModel;
 using LTCTool2;
 using Renci.SshNet;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web.Script.Serialization;
 namespace LTCTool
 {
     public partial class LTCTool : Form
@@ -1167,5 +1177,614 @@ namespace LTCTool
             this.PerformLayout();
         }
         #endregion
+
+        private System.Windows.Forms.Button button_cancelScan;
+        private System.Windows.Forms.TextBox textBoxConfigFail;
+        private System.Windows.Forms.Label labelConfigFail;
+        private System.Windows.Forms.TextBox textBoxConfigSuccess;
+        private System.Windows.Forms.Label labelConfigSuccess;
+        private System.Windows.Forms.TextBox textBoxFanExcept;
+        private System.Windows.Forms.Label labelFanExcept;
+        private System.Windows.Forms.Label labelHashExcept;
+        private System.Windows.Forms.RadioButton radioButton_hight;
+        private System.Windows.Forms.CheckBox checkBox_workingMode;
+        private System.Windows.Forms.TextBox textBoxHashExcept;
+        private System.Windows.Forms.TextBox textBoxTempExcept;
+        private System.Windows.Forms.Label labelTempExcept;
+        private System.Windows.Forms.TextBox textBoxNormalCount;
+        private System.Windows.Forms.Label labelNormalCount;
+        private System.Windows.Forms.RadioButton radioButton_sleep;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton radioButton_low2;
+        private System.Windows.Forms.RadioButton radioButton_low1;
+        private System.Windows.Forms.RadioButton radioButton_normal;
+        private System.Windows.Forms.Label labelSuccessRate;
+        private System.Windows.Forms.Label labelFailRate;
+        private System.Windows.Forms.TextBox textBox_UpgradeFailed;
+        private System.Windows.Forms.TextBox textBox_UpgradeSuccess;
+        private System.Windows.Forms.TextBox textBoxAbnormalCount;
+        private System.Windows.Forms.Label labelAbNormalCount;
+        private System.Windows.Forms.Label labelAveRate;
+        private System.Windows.Forms.Label labelTotalRate;
+        private System.Windows.Forms.TextBox textBox_AverageHashRate;
+        private System.Windows.Forms.TextBox textBox_TotalHashRate;
+        private System.Windows.Forms.ComboBox comboBox_minerurl3;
+        private System.Windows.Forms.ComboBox comboBox_minerurl2;
+        private System.Windows.Forms.ComboBox comboBox_minerurl1;
+        private System.Windows.Forms.TextBox textBox_NTP;
+        private System.Windows.Forms.CheckBox checkBox_NTP;
+        private System.Windows.Forms.Button button_lanugeSelect;
+        private System.Windows.Forms.Button button_remoteCtrl;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.CheckBox checkBox_successOnly;
+        private System.Windows.Forms.TextBox textBox_minerPasswd3;
+        private System.Windows.Forms.TextBox textBox_minerUser3;
+        private System.Windows.Forms.CheckBox checkBox_miner3;
+        private System.Windows.Forms.TextBox textBox_minerPasswd2;
+        private System.Windows.Forms.TextBox textBox_minerUser2;
+        private System.Windows.Forms.CheckBox checkBox_miner2;
+        private System.Windows.Forms.TextBox textBox_minerPasswd1;
+        private System.Windows.Forms.TextBox textBox_minerUser1;
+        private System.Windows.Forms.CheckBox checkBox_miner1;
+        private System.Windows.Forms.Label label_scanProgress;
+        private System.Windows.Forms.ProgressBar progressBar_scan;
+        private System.Windows.Forms.DataGridView dataGridView_minerStates;
+        private System.Windows.Forms.Button button_settings;
+        private System.Windows.Forms.Button button_export;
+        private System.Windows.Forms.Button button_FWUpgrade;
+        private System.Windows.Forms.Button button_rebootSelected;
+        private System.Windows.Forms.Button button_rebootAll;
+        private System.Windows.Forms.Button button_configSelected;
+        private System.Windows.Forms.Button button_configAll;
+        private System.Windows.Forms.Button button_monitor;
+        private System.Windows.Forms.Button button_Scan;
+        private System.Windows.Forms.Button button_IPAutoImport;
+        private System.Windows.Forms.Button button_IPDelete;
+        private System.Windows.Forms.Button button_IPAdd;
+        private System.Windows.Forms.CheckBox checkBox_IPAll;
+        private System.Windows.Forms.Button ButtonBindIP;
+        private System.Windows.Forms.ComboBox comboBox_MinerSuffix1;
+        private System.Windows.Forms.ComboBox comboBox_MinerSuffix2;
+        private System.Windows.Forms.ComboBox comboBox_MinerSuffix3;
+        private System.Windows.Forms.TextBox textBox_CustomSuffix1;
+        private System.Windows.Forms.TextBox textBox_CustomSuffix2;
+        private System.Windows.Forms.TextBox textBox_CustomSuffix3;
+        private LTCTool2.BigCheckedListBox checkedListBox_IPRange;
+
+        private static readonly ILog log = LogManager.GetLogger(typeof(LTCTool));
+        private static readonly string[] modes = { "sleep", "low1", "low2", "normal", "high" };
+        private static readonly Dictionary<string, string> English = new Dictionary<string, string>
+        {
+            ["取消扫描"] = "Cancel scan", ["配置失败:"] = "Config failed:", ["配置成功:"] = "Config OK:",
+            ["风扇异常:"] = "Fan fault:", ["算力异常:"] = "Hash fault:", ["温度异常:"] = "Temp fault:",
+            ["状态正常:"] = "Normal:", ["状态异常:"] = "Abnormal:", ["升级成功:"] = "Upgrade OK:", ["升级失败:"] = "Upgrade failed:",
+            ["平均算力:"] = "Average:", ["总算力:"] = "Total:", ["工作模式"] = "Work mode", ["睡眠"] = "Sleep",
+            ["节能1"] = "Low 1", ["节能2"] = "Low 2", ["正常"] = "Normal", ["超频"] = "High", ["语言"] = "Language",
+            ["远程控制"] = "Remote control", ["矿机名后缀:"] = "Worker suffix:", ["密码:"] = "Password:", ["子账户名:"] = "Worker:",
+            ["只显示成功矿机"] = "Only successful miners", ["矿池1："] = "Pool 1:", ["矿池2："] = "Pool 2:", ["矿池3："] = "Pool 3:",
+            ["设置"] = "Settings", ["导出"] = "Export", ["固件升级"] = "Upgrade firmware", ["重启选中"] = "Reboot selected",
+            ["重启全部"] = "Reboot all", ["配置选中"] = "Config selected", ["配置全部"] = "Config all", ["监控"] = "Monitor",
+            ["停止监控"] = "Stop monitor", ["扫描"] = "Scan", ["自动导入"] = "Auto import", ["IP范围:"] = "IP range:",
+            ["绑定IP"] = "Bind IP", ["自定义"] = "Custom", ["选择"] = "Select", ["状态"] = "Status", ["类型"] = "Type",
+            ["5秒算力(MH/s)"] = "MHS 5s", ["平均算力(MH/s)"] = "MHS av", ["最高温度(°C)"] = "Max temp (°C)",
+            ["风扇转速(RPM)"] = "Fans (RPM)", ["运行时间"] = "Uptime", ["固件版本"] = "Firmware", ["矿池1"] = "Pool 1",
+            ["矿工1"] = "Worker 1", ["矿池2"] = "Pool 2", ["矿工2"] = "Worker 2", ["矿池3"] = "Pool 3", ["矿工3"] = "Worker 3",
+            ["操作结果"] = "Result", ["异常"] = "Fault", ["失败"] = "Failed", ["确定"] = "OK",
+            ["已扫描 {0}/{1}，发现 {2}"] = "scanned {0}/{1}, found {2}", ["请输入IP范围"] = "Enter an IP range",
+            ["IP范围格式错误"] = "Invalid IP range", ["请先选择矿机"] = "Select miners first", ["没有在线矿机"] = "No online miners",
+            ["请至少启用一个矿池"] = "Enable at least one pool", ["已启用的矿池需要地址和子账户名"] = "An enabled pool needs a URL and a worker",
+            ["请输入命令"] = "Enter a command", ["配置成功"] = "Configured", ["重启成功"] = "Rebooted", ["升级成功"] = "Upgraded",
+            ["绑定成功"] = "Bound",
+            ["IP范围格式: 192.168.1.1-192.168.1.254、192.168.1.1-254 或 192.168.1.1；双击矿机行打开其网页"] =
+                "IP range: 192.168.1.1-192.168.1.254, 192.168.1.1-254 or 192.168.1.1; double-click a miner to open its page",
+        };
+
+        private Settings settings = Settings.Load();
+        private List<MinerInfo> miners = new List<MinerInfo>();
+        private readonly BindingList<MinerInfo> shown = new BindingList<MinerInfo>();
+        private string sortColumn;
+        private bool sortDescending;
+        private CancellationTokenSource scanCancel;
+        private int scanned, scanTotal, found;
+        private readonly System.Windows.Forms.Timer monitorTimer = new System.Windows.Forms.Timer();
+        private readonly ToolTip toolTip = new ToolTip();
+        private readonly RadioButton[] modeButtons;
+        private readonly CheckBox[] poolChecks;
+        private readonly ComboBox[] poolUrls, suffixes;
+        private readonly TextBox[] poolUsers, poolPasswords, customSuffixes;
+
+        public LTCTool()
+        {
+            InitializeComponent();
+            modeButtons = new[] { radioButton_sleep, radioButton_low1, radioButton_low2, radioButton_normal, radioButton_hight };
+            poolChecks = new[] { checkBox_miner1, checkBox_miner2, checkBox_miner3 };
+            poolUrls = new[] { comboBox_minerurl1, comboBox_minerurl2, comboBox_minerurl3 };
+            suffixes = new[] { comboBox_MinerSuffix1, comboBox_MinerSuffix2, comboBox_MinerSuffix3 };
+            poolUsers = new[] { textBox_minerUser1, textBox_minerUser2, textBox_minerUser3 };
+            poolPasswords = new[] { textBox_minerPasswd1, textBox_minerPasswd2, textBox_minerPasswd3 };
+            customSuffixes = new[] { textBox_CustomSuffix1, textBox_CustomSuffix2, textBox_CustomSuffix3 };
+            monitorTimer.Tick += (s, e) => StartScan();
+        }
+
+        private string T(string chinese) => settings.English && English.TryGetValue(chinese, out var english) ? english : chinese;
+
+        // Turns a text of the window into the language now chosen.
+        private string Translate(string text) => settings.English ? T(text) : English.FirstOrDefault(p => p.Value == text).Key ?? text;
+
+        private void LTCTool_Load(object sender, EventArgs e)
+        {
+            foreach (var range in settings.IPRanges) checkedListBox_IPRange.Items.Add(range.Range, range.Checked);
+            for (int i = 0; i < 3; i++)
+            {
+                var pool = settings.Pools[i];
+                poolUrls[i].Items.AddRange(settings.UrlHistory.ToArray());
+                suffixes[i].Items.AddRange(new object[] { "IP", "自定义" });
+                poolUrls[i].Text = pool.Url;
+                poolUsers[i].Text = pool.User;
+                poolPasswords[i].Text = pool.Password;
+                customSuffixes[i].Text = pool.CustomSuffix;
+                suffixes[i].SelectedIndex = pool.Suffix;
+                poolChecks[i].Checked = pool.Enabled;
+                EnablePool(i);
+            }
+            textBox_NTP.Text = settings.NtpServer;
+            checkBox_NTP.Checked = settings.NtpEnabled;
+            checkBox_NTP_checkChange(null, null);
+            checkBox_workingMode.Checked = settings.WorkModeEnabled;
+            WorkMode_checkChange(null, null);
+            modeButtons[Array.IndexOf(modes, settings.WorkMode)].Checked = true;
+            dataGridView_minerStates.ReadOnly = true;
+            dataGridView_minerStates.DataSource = shown;
+            if (settings.English) ApplyLanguage();
+            LTCTool_Resize(null, null);
+        }
+
+        private void LTCTool_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            monitorTimer.Stop();
+            scanCancel?.Cancel();
+            settings.IPRanges = checkedListBox_IPRange.Items.Cast<string>()
+                .Select((range, i) => new Settings.IPRange { Range = range, Checked = checkedListBox_IPRange.GetItemChecked(i) }).ToList();
+            for (int i = 0; i < 3; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
+            settings.NtpEnabled = checkBox_NTP.Checked;
+            settings.NtpServer = textBox_NTP.Text;
+            settings.WorkModeEnabled = checkBox_workingMode.Checked;
+            settings.WorkMode = SelectedMode();
+            settings.Save();
+        }
+
+        private void LTCTool_Resize(object sender, EventArgs e)
+        {
+            var grid = dataGridView_minerStates;
+            grid.Size = new Size(Math.Max(0, ClientSize.Width - 2 * grid.Left), Math.Max(0, ClientSize.Height - grid.Top - grid.Left));
+        }
+
+        private void LTCTool_MouseHover(object sender, EventArgs e)
+        {
+            toolTip.Show(T("IP范围格式: 192.168.1.1-192.168.1.254、192.168.1.1-254 或 192.168.1.1；双击矿机行打开其网页"), this, PointToClient(Cursor.Position), 5000);
+        }
+
+        private void buttonLanguageSelectClick(object sender, EventArgs e)
+        {
+            settings.English = !settings.English;
+            ApplyLanguage();
+            settings.Save();
+        }
+
+        private void ApplyLanguage()
+        {
+            foreach (var control in Controls.Cast<Control>().Concat(groupBox1.Controls.Cast<Control>()).Where(c => c is ButtonBase || c is Label))
+                control.Text = Translate(control.Text);
+            foreach (DataGridViewColumn column in dataGridView_minerStates.Columns) column.HeaderText = Translate(column.HeaderText);
+            foreach (var combo in suffixes)
+            {
+                int index = combo.SelectedIndex;
+                combo.Items[1] = T("自定义");
+                combo.SelectedIndex = index;
+            }
+            foreach (var miner in miners) miner.Status = Translate(miner.Status);
+            dataGridView_minerStates.Refresh();
+            ShowProgress();
+        }
+
+        private bool ShowDialog(string title, Control body)
+        {
+            var ok = new Button { Text = T("确定"), Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+            using (var dialog = new Form { Text = title, ClientSize = new Size(600, body.Height + ok.Height), StartPosition = FormStartPosition.CenterParent })
+            {
+                dialog.Controls.Add(body);
+                dialog.Controls.Add(ok);
+                dialog.AcceptButton = ok;
+                return dialog.ShowDialog(this) == DialogResult.OK;
+            }
+        }
+
+        private string Prompt(string title, string text)
+        {
+            var box = new TextBox { Text = text, Dock = DockStyle.Top };
+            return ShowDialog(title, box) ? box.Text.Trim() : null;
+        }
+
+        private void button_settings_Click(object sender, EventArgs e)
+        {
+            var copy = settings.Clone();
+            if (!ShowDialog(T("设置"), new PropertyGrid { SelectedObject = copy, Dock = DockStyle.Fill, Height = 400 })) return;
+            settings = copy;
+            settings.Save();
+            log.Info("settings saved");
+        }
+
+        // The addresses of a range: a.b.c.d-a.b.c.e, a.b.c.d-e or a.b.c.d; null when it is none of these.
+        public static List<string> ParseIPRange(string range)
+        {
+            var parts = range.Trim().Split('-');
+            var start = IPv4(parts[0]);
+            var end = parts.Length == 1 ? start : IPv4(parts[1].Contains(".") ? parts[1] : parts[0].Substring(0, parts[0].LastIndexOf('.') + 1) + parts[1]);
+            if (parts.Length > 2 || start == null || end == null || end < start) return null;
+            return Enumerable.Range(0, (int)(end - start + 1)).Select(i => (uint)(start + i))
+                .Select(n => $"{n >> 24}.{n >> 16 & 255}.{n >> 8 & 255}.{n & 255}").ToList();
+        }
+
+        private static uint? IPv4(string text)
+        {
+            var octets = text.Split('.');
+            if (octets.Length != 4 || octets.Any(o => !Regex.IsMatch(o, @"^\d{1,3}$") || int.Parse(o) > 255)) return null;
+            return octets.Aggregate(0u, (n, o) => n << 8 | uint.Parse(o));
+        }
+
+        private bool CheckRange(string range)
+        {
+            if (ParseIPRange(range) != null) return true;
+            MessageBox.Show(this, T("IP范围格式错误") + ": " + range);
+            return false;
+        }
+
+        private void button_IPAdd_Click(object sender, EventArgs e)
+        {
+            var range = Prompt(T("请输入IP范围"), "");
+            if (range != null && CheckRange(range)) checkedListBox_IPRange.Items.Add(range, true);
+        }
+
+        private void button_IPDelete_Click(object sender, EventArgs e)
+        {
+            for (int i = checkedListBox_IPRange.Items.Count - 1; i >= 0; i--)
+                if (checkedListBox_IPRange.GetItemChecked(i)) checkedListBox_IPRange.Items.RemoveAt(i);
+        }
+
+        private void BigCheckedListBox_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            int i = checkedListBox_IPRange.IndexFromPoint(e.Location);
+            if (i < 0) return;
+            var range = Prompt(T("请输入IP范围"), (string)checkedListBox_IPRange.Items[i]);
+            if (range == null || !CheckRange(range)) return;
+            bool check = checkedListBox_IPRange.GetItemChecked(i);
+            checkedListBox_IPRange.Items[i] = range;
+            checkedListBox_IPRange.SetItemChecked(i, check);
+        }
+
+        private void BigCheckedListBox_MouseClick(object sender, MouseEventArgs e)
+        {
+            int i = checkedListBox_IPRange.IndexFromPoint(e.Location);
+            if (i >= 0) checkedListBox_IPRange.SetItemChecked(i, !checkedListBox_IPRange.GetItemChecked(i));
+        }
+
+        private void checkBox_IPAll_CheckedChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < checkedListBox_IPRange.Items.Count; i++) checkedListBox_IPRange.SetItemChecked(i, checkBox_IPAll.Checked);
+        }
+
+        // Adds the /24 of each local IPv4 address, unchecked: these are real networks, scanned only when the user checks them.
+        private void button_IPAutoImport_Click(object sender, EventArgs e)
+        {
+            foreach (var nic in NetworkInterface.GetAllNetworkInterfaces().Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback))
+                foreach (var address in nic.GetIPProperties().UnicastAddresses.Select(a => a.Address.ToString()).Where(a => IPv4(a) != null && !a.StartsWith("127.")))
+                {
+                    var prefix = address.Substring(0, address.LastIndexOf('.') + 1);
+                    var range = prefix + "1-" + prefix + "254";
+                    if (!checkedListBox_IPRange.Items.Contains(range)) checkedListBox_IPRange.Items.Add(range, false);
+                }
+        }
+
+        private void button_Scan_Click(object sender, EventArgs e) => StartScan();
+
+        private void button_cancelScan_Click(object sender, EventArgs e) => scanCancel?.Cancel();
+
+        private void StartScan()
+        {
+            if (scanCancel != null) return;
+            var ips = checkedListBox_IPRange.CheckedItems.Cast<string>().SelectMany(ParseIPRange).Distinct().ToList();
+            var results = new MinerInfo[ips.Count];
+            scanCancel = new CancellationTokenSource();
+            var options = new ParallelOptions { MaxDegreeOfParallelism = settings.ScanThreads, CancellationToken = scanCancel.Token };
+            ThreadPool.SetMinThreads(settings.ScanThreads, settings.ScanThreads);
+            scanned = found = 0;
+            scanTotal = ips.Count;
+            ShowProgress();
+            button_Scan.Enabled = false;
+            Task.Run(() =>
+            {
+                try
+                {
+                    Parallel.For(0, ips.Count, options, i =>
+                    {
+                        var miner = results[i] = Miner.Query(ips[i], settings.Timeout);
+                        log.Info("scan " + ips[i] + ": " + (miner.Online ? miner.Type + " " + miner.HashRate5s + " MH/s" : "failed, " + miner.Result));
+                        if (miner.Online) Interlocked.Increment(ref found);
+                        Interlocked.Increment(ref scanned);
+                        BeginInvoke(new Action(ShowProgress));
+                    });
+                }
+                catch (OperationCanceledException) { }
+                BeginInvoke(new Action(() => ScanDone(results.Where(m => m != null).ToList())));
+            });
+        }
+
+        private void ShowProgress()
+        {
+            progressBar_scan.Maximum = scanTotal;
+            progressBar_scan.Value = scanned;
+            label_scanProgress.Text = scanTotal == 0 ? "" : string.Format(T("已扫描 {0}/{1}，发现 {2}"), scanned, scanTotal, found);
+        }
+
+        private void ScanDone(List<MinerInfo> results)
+        {
+            scanCancel = null;
+            button_Scan.Enabled = true;
+            miners = results;
+            int normal = 0, hot = 0, slow = 0, fan = 0;
+            foreach (var miner in miners)
+            {
+                bool isHot = miner.MaxTemp > settings.TempLimit, isSlow = miner.HashRate5s < settings.MinHashRate, isFan = miner.MinFan < settings.MinFanSpeed;
+                miner.Status = T(!miner.Online ? "失败" : isHot || isSlow || isFan ? "异常" : "正常");
+                if (!miner.Online) continue;
+                if (isHot) hot++;
+                if (isSlow) slow++;
+                if (isFan) fan++;
+                if (!isHot && !isSlow && !isFan) normal++;
+            }
+            var online = miners.Where(m => m.Online).ToList();
+            textBoxNormalCount.Text = normal.ToString();
+            textBoxAbnormalCount.Text = (online.Count - normal).ToString();
+            textBoxTempExcept.Text = hot.ToString();
+            textBoxHashExcept.Text = slow.ToString();
+            textBoxFanExcept.Text = fan.ToString();
+            textBox_TotalHashRate.Text = online.Sum(m => m.HashRate5s).ToString("0.##");
+            textBox_AverageHashRate.Text = (online.Count == 0 ? 0 : online.Average(m => m.HashRate5s)).ToString("0.##");
+            ShowMiners();
+        }
+
+        // Fills the grid with the rows that the filter shows, in the order chosen by a column header.
+        private void ShowMiners()
+        {
+            var rows = miners.Where(m => m.Online || !checkBox_successOnly.Checked);
+            var property = sortColumn == null ? null : typeof(MinerInfo).GetProperty(sortColumn);
+            if (property != null) rows = sortDescending ? rows.OrderByDescending(m => property.GetValue(m)) : rows.OrderBy(m => property.GetValue(m));
+            shown.RaiseListChangedEvents = false;
+            shown.Clear();
+            foreach (var miner in rows) shown.Add(miner);
+            shown.RaiseListChangedEvents = true;
+            shown.ResetBindings();
+        }
+
+        private void checkBox_successOnly_CheckedChanged(object sender, EventArgs e) => ShowMiners();
+
+        private void dataGridView_minerStates_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || dataGridView_minerStates.Columns[e.ColumnIndex].DataPropertyName != "Selected") return;
+            shown[e.RowIndex].Selected = !shown[e.RowIndex].Selected;
+            dataGridView_minerStates.InvalidateRow(e.RowIndex);
+        }
+
+        private void dataGridView_minerStates_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var column = dataGridView_minerStates.Columns[e.ColumnIndex].DataPropertyName;
+            if (column == "Selected")
+            {
+                bool select = shown.Any(m => !m.Selected);
+                foreach (var miner in shown) miner.Selected = select;
+                dataGridView_minerStates.Invalidate();
+                return;
+            }
+            sortDescending = column == sortColumn && !sortDescending;
+            sortColumn = column;
+            ShowMiners();
+        }
+
+        private void dataGridView_minerStates_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex >= 0) Process.Start("http://" + shown[e.RowIndex].IP + "/");
+        }
+
+        private void button_monitor_Click(object sender, EventArgs e)
+        {
+            monitorTimer.Interval = settings.MonitorInterval * 1000;
+            monitorTimer.Enabled = !monitorTimer.Enabled;
+            button_monitor.Text = T(monitorTimer.Enabled ? "停止监控" : "监控");
+            if (monitorTimer.Enabled) StartScan();
+        }
+
+        private void button_export_Click(object sender, EventArgs e)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "CSV|*.csv", FileName = "miners.csv" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                using (var writer = new StreamWriter(dialog.FileName))
+                using (var csv = new CsvWriter(writer, CultureInfo.InvariantCulture))
+                    csv.WriteRecords(shown);
+                log.Info("export " + shown.Count + " rows to " + dialog.FileName);
+            }
+        }
+
+        private void EnablePool(int i)
+        {
+            settings.Pools[i].Enabled = poolChecks[i].Checked;
+            settings.Pools[i].Suffix = suffixes[i].Items.IndexOf(suffixes[i].Text);
+            poolUrls[i].Enabled = poolUsers[i].Enabled = poolPasswords[i].Enabled = suffixes[i].Enabled = poolChecks[i].Checked;
+            customSuffixes[i].Enabled = poolChecks[i].Checked && settings.Pools[i].Suffix == 1;
+        }
+
+        private void checkBox_miner1_CheckedChanged(object sender, EventArgs e) => EnablePool(0);
+        private void checkBox_miner2_CheckedChanged(object sender, EventArgs e) => EnablePool(1);
+        private void checkBox_miner3_CheckedChanged(object sender, EventArgs e) => EnablePool(2);
+        private void comboBox_MinerSuffix1_TextChanged(object sender, EventArgs e) => EnablePool(0);
+        private void comboBox_MinerSuffix2_TextChanged(object sender, EventArgs e) => EnablePool(1);
+        private void comboBox_MinerSuffix3_TextChanged(object sender, EventArgs e) => EnablePool(2);
+        private void comboBox_minerurl1_TextChanged(object sender, EventArgs e) => settings.Pools[0].Url = comboBox_minerurl1.Text;
+        private void comboBox_minerurl2_TextChanged(object sender, EventArgs e) => settings.Pools[1].Url = comboBox_minerurl2.Text;
+        private void comboBox_minerurl3_TextChanged(object sender, EventArgs e) => settings.Pools[2].Url = comboBox_minerurl3.Text;
+        private void textBox_minerUser1_TextChanged(object sender, EventArgs e) => settings.Pools[0].User = textBox_minerUser1.Text;
+        private void textBox_minerUser2_TextChanged(object sender, EventArgs e) => settings.Pools[1].User = textBox_minerUser2.Text;
+        private void textBox_minerUser3_TextChanged(object sender, EventArgs e) => settings.Pools[2].User = textBox_minerUser3.Text;
+        private void textBox_minerPasswd1_TextChanged(object sender, EventArgs e) => settings.Pools[0].Password = textBox_minerPasswd1.Text;
+        private void textBox_minerPasswd2_TextChanged(object sender, EventArgs e) => settings.Pools[1].Password = textBox_minerPasswd2.Text;
+        private void textBox_minerPasswd3_TextChanged(object sender, EventArgs e) => settings.Pools[2].Password = textBox_minerPasswd3.Text;
+        private void comboBox_minerurl1_KeyDown(object sender, KeyEventArgs e) => AddUrl(e, comboBox_minerurl1.Text);
+        private void comboBox_minerurl2_KeyDown(object sender, KeyEventArgs e) => AddUrl(e, comboBox_minerurl2.Text);
+        private void comboBox_minerurl3_KeyDown(object sender, KeyEventArgs e) => AddUrl(e, comboBox_minerurl3.Text);
+
+        // Enter in a pool URL box keeps the URL in the history that the three boxes share.
+        private void AddUrl(KeyEventArgs e, string url)
+        {
+            if (e.KeyCode != Keys.Enter || url.Trim() == "" || settings.UrlHistory.Contains(url.Trim())) return;
+            settings.UrlHistory.Add(url.Trim());
+            foreach (var combo in poolUrls) combo.Items.Add(url.Trim());
+        }
+
+        private void checkBox_NTP_checkChange(object sender, EventArgs e) => textBox_NTP.Enabled = checkBox_NTP.Checked;
+
+        private void WorkMode_checkChange(object sender, EventArgs e) => groupBox1.Enabled = checkBox_workingMode.Checked;
+
+        private string SelectedMode() => modes[Array.FindIndex(modeButtons, b => b.Checked)];
+
+        // The worker name sent to a miner: the user, or the user with the miner's IP or a custom text as suffix.
+        public static string Worker(Settings.Pool pool, string ip) =>
+            pool.Suffix == 0 ? pool.User + "." + ip.Replace('.', 'x') : pool.Suffix == 1 ? pool.User + "." + pool.CustomSuffix : pool.User;
+
+        // The online rows, or the selected ones; a message when there are none.
+        private List<MinerInfo> Rows(bool selectedOnly)
+        {
+            var rows = miners.Where(m => selectedOnly ? m.Selected : m.Online).ToList();
+            if (rows.Count == 0) MessageBox.Show(this, T(selectedOnly ? "请先选择矿机" : "没有在线矿机"));
+            return rows;
+        }
+
+        // Runs a job on each row off the UI thread; each row's result column says what happened, the boxes count.
+        private void RunOnMiners(string job, List<MinerInfo> rows, Func<MinerInfo, string> work, TextBox successBox = null, TextBox failBox = null, Action done = null)
+        {
+            int success = 0, fail = 0;
+            Task.Run(() =>
+            {
+                Parallel.ForEach(rows, new ParallelOptions { MaxDegreeOfParallelism = settings.ScanThreads }, miner =>
+                {
+                    try
+                    {
+                        miner.Result = work(miner);
+                        Interlocked.Increment(ref success);
+                        log.Info(job + " " + miner.IP + ": " + miner.Result);
+                    }
+                    catch (Exception ex)
+                    {
+                        miner.Result = T("失败") + ": " + ex.Message;
+                        Interlocked.Increment(ref fail);
+                        log.Error(job + " " + miner.IP + ": " + ex.Message);
+                    }
+                });
+                BeginInvoke(new Action(() =>
+                {
+                    if (successBox != null) successBox.Text = success.ToString();
+                    if (failBox != null) failBox.Text = fail.ToString();
+                    dataGridView_minerStates.Refresh();
+                    done?.Invoke();
+                }));
+            });
+        }
+
+        private void button_configAll_Click(object sender, EventArgs e) => Configure(false);
+
+        private void button_configSelected_Click(object sender, EventArgs e) => Configure(true);
+
+        private void Configure(bool selectedOnly)
+        {
+            var pools = settings.Pools.Where(p => p.Enabled).ToList();
+            if (pools.Count == 0 || pools.Any(p => p.Url.Trim() == "" || p.User.Trim() == ""))
+            {
+                MessageBox.Show(this, T(pools.Count == 0 ? "请至少启用一个矿池" : "已启用的矿池需要地址和子账户名"));
+                return;
+            }
+            var rows = Rows(selectedOnly);
+            if (rows.Count == 0) return;
+            for (int i = 0; i < 3; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
+            string ntp = checkBox_NTP.Checked ? textBox_NTP.Text.Trim() : null, mode = checkBox_workingMode.Checked ? SelectedMode() : null;
+            RunOnMiners("config", rows, miner =>
+            {
+                var config = new Dictionary<string, object>
+                {
+                    ["pools"] = pools.Select(p => new Dictionary<string, string> { ["url"] = p.Url.Trim(), ["user"] = Worker(p, miner.IP), ["pass"] = p.Password }).ToArray()
+                };
+                if (ntp != null) config["ntp-server"] = ntp;
+                if (mode != null) config["work-mode"] = mode;
+                Miner.Upload(settings, miner.IP, "/config/cgminer.conf", new MemoryStream(Encoding.UTF8.GetBytes(new JavaScriptSerializer().Serialize(config))));
+                Miner.Run(settings, miner.IP, "/etc/init.d/cgminer.sh restart");
+                return T("配置成功");
+            }, textBoxConfigSuccess, textBoxConfigFail);
+        }
+
+        private void button_rebootAll_Click(object sender, EventArgs e) => Reboot(false);
+
+        private void button_rebootSelected_Click(object sender, EventArgs e) => Reboot(true);
+
+        private void Reboot(bool selectedOnly)
+        {
+            var rows = Rows(selectedOnly);
+            if (rows.Count > 0) RunOnMiners("reboot", rows, miner => { Miner.Run(settings, miner.IP, "reboot"); return T("重启成功"); });
+        }
+
+        private void button_FWUpgrade_Click(object sender, EventArgs e)
+        {
+            var rows = Rows(true);
+            if (rows.Count == 0) return;
+            using (var dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                var path = dialog.FileName;
+                var name = Path.GetFileName(path);
+                RunOnMiners("upgrade " + name, rows, miner =>
+                {
+                    using (var file = File.OpenRead(path)) Miner.Upload(settings, miner.IP, "/tmp/" + name, file);
+                    Miner.Run(settings, miner.IP, "sysupgrade /tmp/" + name);
+                    return T("升级成功");
+                }, textBox_UpgradeSuccess, textBox_UpgradeFailed);
+            }
+        }
+
+        // Fixes each selected miner's address: dhcp=false and ipaddress= its IP in /config/network.conf.
+        private void button_BandIP_Click(object sender, EventArgs e)
+        {
+            var rows = Rows(true);
+            if (rows.Count > 0) RunOnMiners("bind ip", rows, miner =>
+            {
+                var lines = Miner.Run(settings, miner.IP, "cat /config/network.conf").Split('\n')
+                    .Select(l => l.StartsWith("dhcp=") ? "dhcp=false" : l.StartsWith("ipaddress=") ? "ipaddress=" + miner.IP : l);
+                Miner.Upload(settings, miner.IP, "/config/network.conf", new MemoryStream(Encoding.UTF8.GetBytes(string.Join("\n", lines))));
+                return T("绑定成功");
+            });
+        }
+
+        private void button_remoteCtrl_Click(object sender, EventArgs e)
+        {
+            var rows = Rows(true);
+            if (rows.Count == 0) return;
+            var command = Prompt(T("请输入命令"), "");
+            if (!string.IsNullOrEmpty(command)) RunOnMiners("remote " + command, rows, miner => Miner.Run(settings, miner.IP, command).Trim(),
+                done: () => MessageBox.Show(this, string.Join("\n", rows.Select(m => m.IP + ": " + m.Result)), T("远程控制")));
+        }
     }
 }
