@@ -1623,20 +1623,30 @@ namespace LTCTool
             }
         }
 
-        private void EnablePool(int i)
+        private void PoolChecked(int i)
         {
             settings.Pools[i].Enabled = poolChecks[i].Checked;
+            EnablePool(i);
+        }
+
+        private void SuffixChanged(int i)
+        {
             settings.Pools[i].Suffix = suffixes[i].Items.IndexOf(suffixes[i].Text);
+            EnablePool(i);
+        }
+
+        private void EnablePool(int i)
+        {
             poolUrls[i].Enabled = poolUsers[i].Enabled = poolPasswords[i].Enabled = suffixes[i].Enabled = poolChecks[i].Checked;
             customSuffixes[i].Enabled = poolChecks[i].Checked && settings.Pools[i].Suffix == 1;
         }
 
-        private void checkBox_miner1_CheckedChanged(object sender, EventArgs e) => EnablePool(0);
-        private void checkBox_miner2_CheckedChanged(object sender, EventArgs e) => EnablePool(1);
-        private void checkBox_miner3_CheckedChanged(object sender, EventArgs e) => EnablePool(2);
-        private void comboBox_MinerSuffix1_TextChanged(object sender, EventArgs e) => EnablePool(0);
-        private void comboBox_MinerSuffix2_TextChanged(object sender, EventArgs e) => EnablePool(1);
-        private void comboBox_MinerSuffix3_TextChanged(object sender, EventArgs e) => EnablePool(2);
+        private void checkBox_miner1_CheckedChanged(object sender, EventArgs e) => PoolChecked(0);
+        private void checkBox_miner2_CheckedChanged(object sender, EventArgs e) => PoolChecked(1);
+        private void checkBox_miner3_CheckedChanged(object sender, EventArgs e) => PoolChecked(2);
+        private void comboBox_MinerSuffix1_TextChanged(object sender, EventArgs e) => SuffixChanged(0);
+        private void comboBox_MinerSuffix2_TextChanged(object sender, EventArgs e) => SuffixChanged(1);
+        private void comboBox_MinerSuffix3_TextChanged(object sender, EventArgs e) => SuffixChanged(2);
         private void comboBox_minerurl1_TextChanged(object sender, EventArgs e) => settings.Pools[0].Url = comboBox_minerurl1.Text;
         private void comboBox_minerurl2_TextChanged(object sender, EventArgs e) => settings.Pools[1].Url = comboBox_minerurl2.Text;
         private void comboBox_minerurl3_TextChanged(object sender, EventArgs e) => settings.Pools[2].Url = comboBox_minerurl3.Text;
