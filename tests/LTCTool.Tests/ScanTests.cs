@@ -10,7 +10,7 @@ namespace LTCTool.Tests
     [Collection("miners")]
     public class ScanTests
     {
-        static Form FormWithRanges(params string[] ranges)
+        internal static Form FormWithRanges(params string[] ranges)
         {
             var settings = new Settings { MonitorInterval = 1 };
             settings.IPRanges.AddRange(ranges.Select(r => new Settings.IPRange { Range = r, Checked = true }));
@@ -18,7 +18,7 @@ namespace LTCTool.Tests
             return UI.NewForm(freshSettings: false);
         }
 
-        static DataGridView Scan(Form form)
+        internal static DataGridView Scan(Form form)
         {
             form.Press("button_Scan");
             UI.WaitFor(() => form.Find<Button>("button_Scan").Enabled);
@@ -26,7 +26,7 @@ namespace LTCTool.Tests
         }
 
         // Raises a protected mouse event of a control, as Mono's message loop does for a real click.
-        static void Mouse(Control control, string method, object args) =>
+        internal static void Mouse(Control control, string method, object args) =>
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new[] { args });
 
         [Fact]
