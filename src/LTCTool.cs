@@ -1263,16 +1263,16 @@ namespace LTCTool
         private static readonly string[] modes = { "sleep", "low1", "low2", "normal", "high" };
         private static readonly Dictionary<string, string> English = new Dictionary<string, string>
         {
-            ["取消扫描"] = "Cancel scan", ["配置失败:"] = "Config failed:", ["配置成功:"] = "Config OK:",
+            ["取消扫描"] = "Cancel", ["配置失败:"] = "Config failed:", ["配置成功:"] = "Config OK:",
             ["风扇异常:"] = "Fan fault:", ["算力异常:"] = "Hash fault:", ["温度异常:"] = "Temp fault:",
-            ["状态正常:"] = "Normal:", ["状态异常:"] = "Abnormal:", ["升级成功:"] = "Upgrade OK:", ["升级失败:"] = "Upgrade failed:",
-            ["平均算力:"] = "Average:", ["总算力:"] = "Total:", ["工作模式"] = "Work mode", ["睡眠"] = "Sleep",
-            ["节能1"] = "Low 1", ["节能2"] = "Low 2", ["正常"] = "Normal", ["超频"] = "High", ["语言"] = "Language",
-            ["远程控制"] = "Remote control", ["矿机名后缀:"] = "Worker suffix:", ["密码:"] = "Password:", ["子账户名:"] = "Worker:",
-            ["只显示成功矿机"] = "Only successful miners", ["矿池1："] = "Pool 1:", ["矿池2："] = "Pool 2:", ["矿池3："] = "Pool 3:",
-            ["设置"] = "Settings", ["导出"] = "Export", ["固件升级"] = "Upgrade firmware", ["重启选中"] = "Reboot selected",
-            ["重启全部"] = "Reboot all", ["配置选中"] = "Config selected", ["配置全部"] = "Config all", ["监控"] = "Monitor",
-            ["停止监控"] = "Stop monitor", ["扫描"] = "Scan", ["自动导入"] = "Auto import", ["IP范围:"] = "IP range:",
+            ["状态正常:"] = "Normal:", ["状态异常:"] = "Abnormal:", ["升级成功:"] = "Upgrade OK:", ["升级失败:"] = "Upg. failed:",
+            ["平均算力:"] = "Average:", ["总算力:"] = "Total:", ["工作模式"] = "Mode", ["睡眠"] = "Sleep",
+            ["节能1"] = "Low 1", ["节能2"] = "Low 2", ["正常"] = "Normal", ["超频"] = "High", ["语言"] = "Lang.",
+            ["远程控制"] = "Remote", ["矿机名后缀:"] = "Suffix:", ["密码:"] = "Password:", ["子账户名:"] = "Worker:",
+            ["只显示成功矿机"] = "Online only", ["矿池1："] = "Pool 1:", ["矿池2："] = "Pool 2:", ["矿池3："] = "Pool 3:",
+            ["设置"] = "Settings", ["导出"] = "Export", ["固件升级"] = "Upgrade", ["重启选中"] = "Reboot ✓",
+            ["重启全部"] = "RebootAll", ["配置选中"] = "Config sel", ["配置全部"] = "Config all", ["监控"] = "Monitor",
+            ["停止监控"] = "Stop", ["扫描"] = "Scan", ["自动导入"] = "Import", ["IP范围:"] = "Ranges:",
             ["绑定IP"] = "Bind IP", ["自定义"] = "Custom", ["选择"] = "Select", ["状态"] = "Status", ["类型"] = "Type",
             ["5秒算力(MH/s)"] = "MHS 5s", ["平均算力(MH/s)"] = "MHS av", ["最高温度(°C)"] = "Max temp (°C)",
             ["风扇转速(RPM)"] = "Fans (RPM)", ["运行时间"] = "Uptime", ["固件版本"] = "Firmware", ["矿池1"] = "Pool 1",
@@ -1450,7 +1450,7 @@ namespace LTCTool
         private void button_IPAdd_Click(object sender, EventArgs e)
         {
             var range = Prompt(T("请输入IP范围"), "");
-            if (range != null && CheckRange(range)) checkedListBox_IPRange.Items.Add(range, true);
+            if (range != null && CheckRange(range)) checkedListBox_IPRange.SetItemChecked(checkedListBox_IPRange.Items.Add(range), true);
         }
 
         private void button_IPDelete_Click(object sender, EventArgs e)

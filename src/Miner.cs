@@ -73,7 +73,7 @@ namespace LTCTool
             }
             catch (Exception ex)
             {
-                miner.Result = ex.Message;
+                miner.Result = ex.GetBaseException().Message;
             }
             return miner;
         }
