@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
-using static LTCTool.Tests.ScanTests;
 
 namespace LTCTool.Tests
 {
@@ -14,20 +13,12 @@ namespace LTCTool.Tests
     {
         static DataGridView ScanAndSelectAll(Form form)
         {
-            var grid = Scan(form);
-            Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            var grid = UI.Scan(form);
+            UI.Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             return grid;
         }
 
         static MinerInfo Row(DataGridView grid, int i) => (MinerInfo)grid.Rows[i].DataBoundItem;
-
-        static void ChooseFile(string path) => UI.OnDialog(d =>
-        {
-            All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            d.AcceptButton.PerformClick();
-        });
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         [Fact]
         public void PoolRowsEnableTheirBoxesAndShareTheUrlHistory()
@@ -42,8 +33,8 @@ namespace LTCTool.Tests
             Assert.False(form.Find<TextBox>("textBox_CustomSuffix2").Enabled);
             var url = form.Find<ComboBox>("comboBox_minerurl2");
             url.Text = "stratum+tcp://history:3333";
-            Mouse(url, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-            Mouse(url, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            UI.Mouse(url, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+            UI.Mouse(url, "OnKeyDown", new KeyEventArgs(Keys.Enter));
             Assert.Equal(new[] { "stratum+tcp://history:3333" }, form.Find<ComboBox>("comboBox_minerurl3").Items.Cast<string>());
             form.Find<CheckBox>("checkBox_NTP").Checked = true;
             form.Find<CheckBox>("checkBox_workingMode").Checked = true;
@@ -55,7 +46,7 @@ namespace LTCTool.Tests
         [Fact]
         public void ConfigureSelectedSetsPoolsWorkerNtpAndMode()
         {
-            var form = FormWithRanges("127.0.0.6");
+            var form = UI.FormWithRanges("127.0.0.6");
             var grid = ScanAndSelectAll(form);
             form.Find<CheckBox>("checkBox_miner1").Checked = true;
             form.Find<ComboBox>("comboBox_minerurl1").Text = "stratum+tcp://ltc.example:8888";
@@ -69,7 +60,7 @@ namespace LTCTool.Tests
             UI.WaitFor(() => form.Find<TextBox>("textBoxConfigSuccess").Text == "1");
             Assert.Equal("0", form.Find<TextBox>("textBoxConfigFail").Text);
             Assert.Contains("\"ntp-server\":\"ntp.example\"", Miner.Run(new Settings(), "127.0.0.6", "cat /config/cgminer.conf"));
-            Scan(form);
+            UI.Scan(form);
             Assert.Equal(new object[] { "stratum+tcp://ltc.example:8888", "acct.127x0x0x6", null, "low1", 6650.0 },
                 new object[] { Row(grid, 0).Pool1, Row(grid, 0).Worker1, Row(grid, 0).Pool2, Row(grid, 0).WorkMode, Row(grid, 0).HashRate5s });
             form.Close();
@@ -78,8 +69,8 @@ namespace LTCTool.Tests
         [Fact]
         public void ConfigureIsRefusedWithoutAValidPoolOrSelection()
         {
-            var form = FormWithRanges("127.0.0.6");
-            Scan(form);
+            var form = UI.FormWithRanges("127.0.0.6");
+            UI.Scan(form);
             int messages = 0;
             void Refused(string button)
             {
@@ -104,7 +95,7 @@ namespace LTCTool.Tests
         public void RebootResetsTheUptime()
         {
             while (TimeSpan.Parse(Miner.Query("127.0.0.7", 2000).Uptime).TotalSeconds < 2) Thread.Sleep(200);
-            var form = FormWithRanges("127.0.0.7");
+            var form = UI.FormWithRanges("127.0.0.7");
             var grid = ScanAndSelectAll(form);
             form.Press("button_rebootSelected");
             UI.WaitFor(() => Row(grid, 0).Result != null);
@@ -119,13 +110,13 @@ namespace LTCTool.Tests
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ltctool-" + Guid.NewGuid())).FullName;
             File.WriteAllBytes(Path.Combine(folder, "empty.bin"), new byte[0]);
             File.WriteAllBytes(Path.Combine(folder, "ltc-2.0.bin"), new byte[4096]);
-            var form = FormWithRanges("127.0.0.7");
+            var form = UI.FormWithRanges("127.0.0.7");
             var grid = ScanAndSelectAll(form);
-            ChooseFile(Path.Combine(folder, "empty.bin"));
+            UI.ChooseFile(Path.Combine(folder, "empty.bin"));
             form.Press("button_FWUpgrade");
             UI.WaitFor(() => form.Find<TextBox>("textBox_UpgradeFailed").Text == "1");
             Assert.Contains("empty image (exit 1)", Row(grid, 0).Result);
-            ChooseFile(Path.Combine(folder, "ltc-2.0.bin"));
+            UI.ChooseFile(Path.Combine(folder, "ltc-2.0.bin"));
             form.Press("button_FWUpgrade");
             UI.WaitFor(() => form.Find<TextBox>("textBox_UpgradeSuccess").Text == "1");
             Directory.Delete(folder, true);
@@ -136,7 +127,7 @@ namespace LTCTool.Tests
         [Fact]
         public void BindIPFixesTheAddressAndKeepsTheRest()
         {
-            var form = FormWithRanges("127.0.0.6");
+            var form = UI.FormWithRanges("127.0.0.6");
             var grid = ScanAndSelectAll(form);
             form.Press("ButtonBindIP");
             UI.WaitFor(() => Row(grid, 0).Result != null);
@@ -148,7 +139,7 @@ namespace LTCTool.Tests
         [Fact]
         public void RemoteControlRunsTheCommandOnEachSelectedMiner()
         {
-            var form = FormWithRanges("127.0.0.6-7");
+            var form = UI.FormWithRanges("127.0.0.6-7");
             var grid = ScanAndSelectAll(form);
             bool shown = false;
             UI.OnDialog(d =>

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -10,25 +9,6 @@ namespace LTCTool.Tests
     [Collection("miners")]
     public class ScanTests
     {
-        internal static Form FormWithRanges(params string[] ranges)
-        {
-            var settings = new Settings { MonitorInterval = 1 };
-            settings.IPRanges.AddRange(ranges.Select(r => new Settings.IPRange { Range = r, Checked = true }));
-            settings.Save();
-            return UI.NewForm(freshSettings: false);
-        }
-
-        internal static DataGridView Scan(Form form)
-        {
-            form.Press("button_Scan");
-            UI.WaitFor(() => form.Find<Button>("button_Scan").Enabled);
-            return form.Find<DataGridView>("dataGridView_minerStates");
-        }
-
-        // Raises a protected mouse event of a control, as Mono's message loop does for a real click.
-        internal static void Mouse(Control control, string method, object args) =>
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new[] { args });
-
         [Fact]
         public void RangeParsingRules()
         {
@@ -56,12 +36,12 @@ namespace LTCTool.Tests
 
             var first = list.GetItemRectangle(0);
             UI.Answer("127.0.0.2-4");
-            Mouse(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, first.X + 5, first.Y + 2, 0));
+            UI.Mouse(list, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, first.X + 5, first.Y + 2, 0));
             Assert.Equal("127.0.0.2-4", list.Items[0]);
             Assert.True(list.GetItemChecked(0));
             for (int click = 0; click < 2; click++)
             {
-                Mouse(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, first.X + 5, first.Y + 2, 0));
+                UI.Mouse(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, first.X + 5, first.Y + 2, 0));
                 Assert.Equal(click == 1, list.GetItemChecked(0));
             }
 
@@ -92,8 +72,8 @@ namespace LTCTool.Tests
         [Fact]
         public void ScanFillsTheGridAndCountsFaults()
         {
-            var form = FormWithRanges("127.0.0.2-127.0.0.5");
-            var grid = Scan(form);
+            var form = UI.FormWithRanges("127.0.0.2-127.0.0.5");
+            var grid = UI.Scan(form);
             Assert.Equal("已扫描 4/4，发现 3", form.Find<Label>("label_scanProgress").Text);
             Assert.Equal(new[] { "1", "2", "1", "0", "1", "28500", "9500" }, new[] { "textBoxNormalCount", "textBoxAbnormalCount",
                 "textBoxTempExcept", "textBoxHashExcept", "textBoxFanExcept", "textBox_TotalHashRate", "textBox_AverageHashRate" }.Select(b => form.Find<TextBox>(b).Text));
@@ -107,7 +87,7 @@ namespace LTCTool.Tests
         [Fact]
         public void CancelStopsAScan()
         {
-            var form = FormWithRanges("127.0.1.0-127.0.255.255");
+            var form = UI.FormWithRanges("127.0.1.0-127.0.255.255");
             form.Press("button_Scan");
             form.Press("button_cancelScan");
             UI.WaitFor(() => form.Find<Button>("button_Scan").Enabled);
@@ -118,17 +98,17 @@ namespace LTCTool.Tests
         [Fact]
         public void GridSelectsOnOneClickAndSortsByHeader()
         {
-            var form = FormWithRanges("127.0.0.2-4");
-            var grid = Scan(form);
+            var form = UI.FormWithRanges("127.0.0.2-4");
+            var grid = UI.Scan(form);
             MinerInfo Row(int i) => (MinerInfo)grid.Rows[i].DataBoundItem;
-            Mouse(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            UI.Mouse(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             Assert.Equal(new[] { false, true, false }, Enumerable.Range(0, 3).Select(i => Row(i).Selected));
-            Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            UI.Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(0, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             Assert.True(Enumerable.Range(0, 3).All(i => Row(i).Selected));
             int temperature = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "MaxTemp").Index;
-            Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(temperature, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            UI.Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(temperature, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             Assert.Equal("127.0.0.3", Row(2).IP);
-            Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(temperature, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+            UI.Mouse(grid, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(temperature, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
             Assert.Equal("127.0.0.3", Row(0).IP);
             form.Close();
         }
@@ -136,7 +116,7 @@ namespace LTCTool.Tests
         [Fact]
         public void MonitorRescansUntilStopped()
         {
-            var form = FormWithRanges("127.0.0.2");
+            var form = UI.FormWithRanges("127.0.0.2");
             var grid = form.Find<DataGridView>("dataGridView_minerStates");
             form.Press("button_monitor");
             Assert.Equal("停止监控", form.Find<Button>("button_monitor").Text);
@@ -151,14 +131,10 @@ namespace LTCTool.Tests
         [Fact]
         public void ExportWritesTheShownRowsToCsv()
         {
-            var form = FormWithRanges("127.0.0.2-5");
-            Scan(form);
+            var form = UI.FormWithRanges("127.0.0.2-5");
+            UI.Scan(form);
             var path = Path.Combine(Path.GetTempPath(), "ltctool-export-" + System.Guid.NewGuid() + ".csv");
-            UI.OnDialog(d =>
-            {
-                All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                d.AcceptButton.PerformClick();
-            });
+            UI.ChooseFile(path);
             form.Press("button_export");
             var lines = File.ReadAllLines(path);
             File.Delete(path);
@@ -167,7 +143,5 @@ namespace LTCTool.Tests
             Assert.Matches(new Regex("^127.0.0.2,正常,Scrypt Stub,9500,"), lines[1]);
             form.Close();
         }
-
-        static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
     }
 }

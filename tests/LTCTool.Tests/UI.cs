@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,6 +73,33 @@ namespace LTCTool.Tests
             };
             timer.Start();
         }
+
+        public static Form FormWithRanges(params string[] ranges)
+        {
+            var settings = new Settings { MonitorInterval = 1 };
+            settings.IPRanges.AddRange(ranges.Select(r => new Settings.IPRange { Range = r, Checked = true }));
+            settings.Save();
+            return NewForm(freshSettings: false);
+        }
+
+        public static DataGridView Scan(Form form)
+        {
+            form.Press("button_Scan");
+            WaitFor(() => form.Find<Button>("button_Scan").Enabled);
+            return form.Find<DataGridView>("dataGridView_minerStates");
+        }
+
+        // Raises a protected mouse event of a control, as Mono's message loop does for a real click.
+        public static void Mouse(Control control, string method, object args) =>
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new[] { args });
+
+        public static void ChooseFile(string path) => OnDialog(d =>
+        {
+            All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            d.AcceptButton.PerformClick();
+        });
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         public static void Answer(string text) => OnDialog(d =>
         {
