@@ -1661,11 +1661,12 @@ namespace LTCTool
         private void comboBox_minerurl3_KeyDown(object sender, KeyEventArgs e) => AddUrl(e, comboBox_minerurl3.Text);
 
         // Enter in a pool URL box keeps the URL in the history that the three boxes share.
-        private void AddUrl(KeyEventArgs e, string url)
+        private void AddUrl(KeyEventArgs e, string text)
         {
-            if (e.KeyCode != Keys.Enter || url.Trim() == "" || settings.UrlHistory.Contains(url.Trim())) return;
-            settings.UrlHistory.Add(url.Trim());
-            foreach (var combo in poolUrls) combo.Items.Add(url.Trim());
+            var url = text.Trim();
+            if (e.KeyCode != Keys.Enter || url == "" || settings.UrlHistory.Contains(url)) return;
+            settings.UrlHistory.Add(url);
+            foreach (var combo in poolUrls) combo.Items.Add(url);
         }
 
         private void checkBox_NTP_checkChange(object sender, EventArgs e) => textBox_NTP.Enabled = checkBox_NTP.Checked;
