@@ -31,7 +31,7 @@ namespace LTCTool
             this.textBoxFanExcept = new System.Windows.Forms.TextBox();
             this.labelFanExcept = new System.Windows.Forms.Label();
             this.labelHashExcept = new System.Windows.Forms.Label();
-            this.radioButton_hight = new System.Windows.Forms.RadioButton();
+            this.radioButton_high = new System.Windows.Forms.RadioButton();
             this.checkBox_workingMode = new System.Windows.Forms.CheckBox();
             this.textBoxHashExcept = new System.Windows.Forms.TextBox();
             this.textBoxTempExcept = new System.Windows.Forms.TextBox();
@@ -58,7 +58,7 @@ namespace LTCTool
             this.comboBox_minerurl1 = new System.Windows.Forms.ComboBox();
             this.textBox_NTP = new System.Windows.Forms.TextBox();
             this.checkBox_NTP = new System.Windows.Forms.CheckBox();
-            this.button_lanugeSelect = new System.Windows.Forms.Button();
+            this.button_languageSelect = new System.Windows.Forms.Button();
             this.button_remoteCtrl = new System.Windows.Forms.Button();
             this.label9 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
@@ -196,18 +196,18 @@ namespace LTCTool
             this.labelHashExcept.Text = "算力异常:";
             this.labelHashExcept.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // radioButton_hight
+            // radioButton_high
             // 
-            this.radioButton_hight.Font = new System.Drawing.Font("Calibri", 12F);
-            this.radioButton_hight.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.radioButton_hight.Location = new System.Drawing.Point(939, 32);
-            this.radioButton_hight.Margin = new System.Windows.Forms.Padding(64, 32, 64, 32);
-            this.radioButton_hight.Name = "radioButton_hight";
-            this.radioButton_hight.Size = new System.Drawing.Size(211, 44);
-            this.radioButton_hight.TabIndex = 79;
-            this.radioButton_hight.TabStop = true;
-            this.radioButton_hight.Text = "超频";
-            this.radioButton_hight.UseVisualStyleBackColor = true;
+            this.radioButton_high.Font = new System.Drawing.Font("Calibri", 12F);
+            this.radioButton_high.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.radioButton_high.Location = new System.Drawing.Point(939, 32);
+            this.radioButton_high.Margin = new System.Windows.Forms.Padding(64, 32, 64, 32);
+            this.radioButton_high.Name = "radioButton_high";
+            this.radioButton_high.Size = new System.Drawing.Size(211, 44);
+            this.radioButton_high.TabIndex = 79;
+            this.radioButton_high.TabStop = true;
+            this.radioButton_high.Text = "超频";
+            this.radioButton_high.UseVisualStyleBackColor = true;
             // 
             // checkBox_workingMode
             // 
@@ -289,7 +289,7 @@ namespace LTCTool
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.radioButton_low2);
-            this.groupBox1.Controls.Add(this.radioButton_hight);
+            this.groupBox1.Controls.Add(this.radioButton_high);
             this.groupBox1.Controls.Add(this.radioButton_low1);
             this.groupBox1.Controls.Add(this.radioButton_normal);
             this.groupBox1.Controls.Add(this.radioButton_sleep);
@@ -505,20 +505,20 @@ namespace LTCTool
             this.checkBox_NTP.UseVisualStyleBackColor = true;
             this.checkBox_NTP.CheckedChanged += new System.EventHandler(this.checkBox_NTP_checkChange);
             // 
-            // button_lanugeSelect
+            // button_languageSelect
             // 
-            this.button_lanugeSelect.Font = new System.Drawing.Font("宋体", 12F);
-            this.button_lanugeSelect.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.button_lanugeSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button_lanugeSelect.Location = new System.Drawing.Point(2725, 27);
-            this.button_lanugeSelect.Margin = new System.Windows.Forms.Padding(8);
-            this.button_lanugeSelect.Name = "button_lanugeSelect";
-            this.button_lanugeSelect.Padding = new System.Windows.Forms.Padding(3);
-            this.button_lanugeSelect.Size = new System.Drawing.Size(173, 76);
-            this.button_lanugeSelect.TabIndex = 133;
-            this.button_lanugeSelect.Text = "语言";
-            this.button_lanugeSelect.UseVisualStyleBackColor = true;
-            this.button_lanugeSelect.Click += new System.EventHandler(this.buttonLanguageSelectClick);
+            this.button_languageSelect.Font = new System.Drawing.Font("宋体", 12F);
+            this.button_languageSelect.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.button_languageSelect.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.button_languageSelect.Location = new System.Drawing.Point(2725, 27);
+            this.button_languageSelect.Margin = new System.Windows.Forms.Padding(8);
+            this.button_languageSelect.Name = "button_languageSelect";
+            this.button_languageSelect.Padding = new System.Windows.Forms.Padding(3);
+            this.button_languageSelect.Size = new System.Drawing.Size(173, 76);
+            this.button_languageSelect.TabIndex = 133;
+            this.button_languageSelect.Text = "语言";
+            this.button_languageSelect.UseVisualStyleBackColor = true;
+            this.button_languageSelect.Click += new System.EventHandler(this.buttonLanguageSelectClick);
             // 
             // button_remoteCtrl
             // 
@@ -993,7 +993,7 @@ namespace LTCTool
             this.ButtonBindIP.TabIndex = 134;
             this.ButtonBindIP.Text = "绑定IP";
             this.ButtonBindIP.UseVisualStyleBackColor = true;
-            this.ButtonBindIP.Click += new System.EventHandler(this.button_BandIP_Click);
+            this.ButtonBindIP.Click += new System.EventHandler(this.button_BindIP_Click);
             // 
             // comboBox_MinerSuffix1
             // 
@@ -1113,7 +1113,7 @@ namespace LTCTool
             this.Controls.Add(this.comboBox_minerurl1);
             this.Controls.Add(this.textBox_NTP);
             this.Controls.Add(this.checkBox_NTP);
-            this.Controls.Add(this.button_lanugeSelect);
+            this.Controls.Add(this.button_languageSelect);
             this.Controls.Add(this.ButtonBindIP);
             this.Controls.Add(this.button_remoteCtrl);
             this.Controls.Add(this.label9);
@@ -1176,7 +1176,7 @@ namespace LTCTool
         private System.Windows.Forms.TextBox textBoxFanExcept;
         private System.Windows.Forms.Label labelFanExcept;
         private System.Windows.Forms.Label labelHashExcept;
-        private System.Windows.Forms.RadioButton radioButton_hight;
+        private System.Windows.Forms.RadioButton radioButton_high;
         private System.Windows.Forms.CheckBox checkBox_workingMode;
         private System.Windows.Forms.TextBox textBoxHashExcept;
         private System.Windows.Forms.TextBox textBoxTempExcept;
@@ -1203,7 +1203,7 @@ namespace LTCTool
         private System.Windows.Forms.ComboBox comboBox_minerurl1;
         private System.Windows.Forms.TextBox textBox_NTP;
         private System.Windows.Forms.CheckBox checkBox_NTP;
-        private System.Windows.Forms.Button button_lanugeSelect;
+        private System.Windows.Forms.Button button_languageSelect;
         private System.Windows.Forms.Button button_remoteCtrl;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label8;
@@ -1294,7 +1294,7 @@ namespace LTCTool
         public LTCTool()
         {
             InitializeComponent();
-            modeButtons = new[] { radioButton_sleep, radioButton_low1, radioButton_low2, radioButton_normal, radioButton_hight };
+            modeButtons = new[] { radioButton_sleep, radioButton_low1, radioButton_low2, radioButton_normal, radioButton_high };
             poolChecks = new[] { checkBox_miner1, checkBox_miner2, checkBox_miner3 };
             poolUrls = new[] { comboBox_minerurl1, comboBox_minerurl2, comboBox_minerurl3 };
             suffixes = new[] { comboBox_MinerSuffix1, comboBox_MinerSuffix2, comboBox_MinerSuffix3 };
@@ -1767,7 +1767,7 @@ namespace LTCTool
         }
 
         // Fixes each selected miner's address: dhcp=false and ipaddress= its IP in /config/network.conf.
-        private void button_BandIP_Click(object sender, EventArgs e)
+        private void button_BindIP_Click(object sender, EventArgs e)
         {
             var rows = Rows(true);
             if (rows.Count > 0) RunOnMiners("bind ip", rows, miner =>

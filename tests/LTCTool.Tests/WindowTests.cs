@@ -66,7 +66,7 @@ namespace LTCTool.Tests
         {
             var form = UI.NewForm();
             var texts = form.Controls.Cast<Control>().Select(c => c.Text).ToList();
-            form.Press("button_lanugeSelect");
+            form.Press("button_languageSelect");
             Assert.Equal("Scan", form.Find<Button>("button_Scan").Text);
             Assert.Equal("Low 1", form.Find<RadioButton>("radioButton_low1").Text);
             Assert.Equal("Select", form.Find<DataGridView>("dataGridView_minerStates").Columns[0].HeaderText);
@@ -76,7 +76,7 @@ namespace LTCTool.Tests
 
             form = UI.NewForm(freshSettings: false);
             Assert.Equal("Scan", form.Find<Button>("button_Scan").Text);
-            form.Press("button_lanugeSelect");
+            form.Press("button_languageSelect");
             Assert.Equal(texts, form.Controls.Cast<Control>().Select(c => c.Text).ToList());
             form.Close();
         }
