@@ -43,8 +43,8 @@ namespace LTCTool
             this.radioButton_low2 = new System.Windows.Forms.RadioButton();
             this.radioButton_low1 = new System.Windows.Forms.RadioButton();
             this.radioButton_normal = new System.Windows.Forms.RadioButton();
-            this.labelSuccessRate = new System.Windows.Forms.Label();
-            this.labelFailRate = new System.Windows.Forms.Label();
+            this.labelUpgradeSuccess = new System.Windows.Forms.Label();
+            this.labelUpgradeFailed = new System.Windows.Forms.Label();
             this.textBox_UpgradeFailed = new System.Windows.Forms.TextBox();
             this.textBox_UpgradeSuccess = new System.Windows.Forms.TextBox();
             this.textBoxAbnormalCount = new System.Windows.Forms.TextBox();
@@ -340,29 +340,29 @@ namespace LTCTool
             this.radioButton_normal.Text = "正常";
             this.radioButton_normal.UseVisualStyleBackColor = true;
             // 
-            // labelSuccessRate
+            // labelUpgradeSuccess
             // 
-            this.labelSuccessRate.Font = new System.Drawing.Font("宋体", 12F);
-            this.labelSuccessRate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.labelSuccessRate.Location = new System.Drawing.Point(107, 539);
-            this.labelSuccessRate.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.labelSuccessRate.Name = "labelSuccessRate";
-            this.labelSuccessRate.Size = new System.Drawing.Size(227, 43);
-            this.labelSuccessRate.TabIndex = 149;
-            this.labelSuccessRate.Text = "升级成功:";
-            this.labelSuccessRate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.labelUpgradeSuccess.Font = new System.Drawing.Font("宋体", 12F);
+            this.labelUpgradeSuccess.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.labelUpgradeSuccess.Location = new System.Drawing.Point(107, 539);
+            this.labelUpgradeSuccess.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labelUpgradeSuccess.Name = "labelUpgradeSuccess";
+            this.labelUpgradeSuccess.Size = new System.Drawing.Size(227, 43);
+            this.labelUpgradeSuccess.TabIndex = 149;
+            this.labelUpgradeSuccess.Text = "升级成功:";
+            this.labelUpgradeSuccess.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // labelFailRate
+            // labelUpgradeFailed
             // 
-            this.labelFailRate.Font = new System.Drawing.Font("宋体", 12F);
-            this.labelFailRate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.labelFailRate.Location = new System.Drawing.Point(128, 619);
-            this.labelFailRate.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.labelFailRate.Name = "labelFailRate";
-            this.labelFailRate.Size = new System.Drawing.Size(204, 44);
-            this.labelFailRate.TabIndex = 148;
-            this.labelFailRate.Text = "升级失败:";
-            this.labelFailRate.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.labelUpgradeFailed.Font = new System.Drawing.Font("宋体", 12F);
+            this.labelUpgradeFailed.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.labelUpgradeFailed.Location = new System.Drawing.Point(128, 619);
+            this.labelUpgradeFailed.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labelUpgradeFailed.Name = "labelUpgradeFailed";
+            this.labelUpgradeFailed.Size = new System.Drawing.Size(204, 44);
+            this.labelUpgradeFailed.TabIndex = 148;
+            this.labelUpgradeFailed.Text = "升级失败:";
+            this.labelUpgradeFailed.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // textBox_UpgradeFailed
             // 
@@ -1098,8 +1098,8 @@ namespace LTCTool
             this.Controls.Add(this.textBoxNormalCount);
             this.Controls.Add(this.labelNormalCount);
             this.Controls.Add(this.groupBox1);
-            this.Controls.Add(this.labelSuccessRate);
-            this.Controls.Add(this.labelFailRate);
+            this.Controls.Add(this.labelUpgradeSuccess);
+            this.Controls.Add(this.labelUpgradeFailed);
             this.Controls.Add(this.textBox_UpgradeFailed);
             this.Controls.Add(this.textBox_UpgradeSuccess);
             this.Controls.Add(this.textBoxAbnormalCount);
@@ -1188,8 +1188,8 @@ namespace LTCTool
         private System.Windows.Forms.RadioButton radioButton_low2;
         private System.Windows.Forms.RadioButton radioButton_low1;
         private System.Windows.Forms.RadioButton radioButton_normal;
-        private System.Windows.Forms.Label labelSuccessRate;
-        private System.Windows.Forms.Label labelFailRate;
+        private System.Windows.Forms.Label labelUpgradeSuccess;
+        private System.Windows.Forms.Label labelUpgradeFailed;
         private System.Windows.Forms.TextBox textBox_UpgradeFailed;
         private System.Windows.Forms.TextBox textBox_UpgradeSuccess;
         private System.Windows.Forms.TextBox textBoxAbnormalCount;
