@@ -48,7 +48,7 @@ namespace LTCTool
             this.textBox_UpgradeFailed = new System.Windows.Forms.TextBox();
             this.textBox_UpgradeSuccess = new System.Windows.Forms.TextBox();
             this.textBoxAbnormalCount = new System.Windows.Forms.TextBox();
-            this.labelAbNormalCount = new System.Windows.Forms.Label();
+            this.labelAbnormalCount = new System.Windows.Forms.Label();
             this.labelAveRate = new System.Windows.Forms.Label();
             this.labelTotalRate = new System.Windows.Forms.Label();
             this.textBox_AverageHashRate = new System.Windows.Forms.TextBox();
@@ -391,17 +391,17 @@ namespace LTCTool
             this.textBoxAbnormalCount.Size = new System.Drawing.Size(127, 44);
             this.textBoxAbnormalCount.TabIndex = 146;
             // 
-            // labelAbNormalCount
+            // labelAbnormalCount
             // 
-            this.labelAbNormalCount.Font = new System.Drawing.Font("宋体", 12F);
-            this.labelAbNormalCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.labelAbNormalCount.Location = new System.Drawing.Point(1424, 619);
-            this.labelAbNormalCount.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.labelAbNormalCount.Name = "labelAbNormalCount";
-            this.labelAbNormalCount.Size = new System.Drawing.Size(221, 45);
-            this.labelAbNormalCount.TabIndex = 144;
-            this.labelAbNormalCount.Text = "状态异常:";
-            this.labelAbNormalCount.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.labelAbnormalCount.Font = new System.Drawing.Font("宋体", 12F);
+            this.labelAbnormalCount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.labelAbnormalCount.Location = new System.Drawing.Point(1424, 619);
+            this.labelAbnormalCount.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labelAbnormalCount.Name = "labelAbnormalCount";
+            this.labelAbnormalCount.Size = new System.Drawing.Size(221, 45);
+            this.labelAbnormalCount.TabIndex = 144;
+            this.labelAbnormalCount.Text = "状态异常:";
+            this.labelAbnormalCount.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // labelAveRate
             // 
@@ -1103,7 +1103,7 @@ namespace LTCTool
             this.Controls.Add(this.textBox_UpgradeFailed);
             this.Controls.Add(this.textBox_UpgradeSuccess);
             this.Controls.Add(this.textBoxAbnormalCount);
-            this.Controls.Add(this.labelAbNormalCount);
+            this.Controls.Add(this.labelAbnormalCount);
             this.Controls.Add(this.labelAveRate);
             this.Controls.Add(this.labelTotalRate);
             this.Controls.Add(this.textBox_AverageHashRate);
@@ -1193,7 +1193,7 @@ namespace LTCTool
         private System.Windows.Forms.TextBox textBox_UpgradeFailed;
         private System.Windows.Forms.TextBox textBox_UpgradeSuccess;
         private System.Windows.Forms.TextBox textBoxAbnormalCount;
-        private System.Windows.Forms.Label labelAbNormalCount;
+        private System.Windows.Forms.Label labelAbnormalCount;
         private System.Windows.Forms.Label labelAveRate;
         private System.Windows.Forms.Label labelTotalRate;
         private System.Windows.Forms.TextBox textBox_AverageHashRate;
