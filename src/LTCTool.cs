@@ -1312,7 +1312,7 @@ namespace LTCTool
         private void LTCTool_Load(object sender, EventArgs e)
         {
             foreach (var range in settings.IPRanges) checkedListBox_IPRange.Items.Add(range.Range, range.Checked);
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < settings.Pools.Length; i++)
             {
                 var pool = settings.Pools[i];
                 poolUrls[i].Items.AddRange(settings.UrlHistory.ToArray());
@@ -1343,7 +1343,7 @@ namespace LTCTool
             scanCancel?.Cancel();
             settings.IPRanges = checkedListBox_IPRange.Items.Cast<string>()
                 .Select((range, i) => new Settings.IPRange { Range = range, Checked = checkedListBox_IPRange.GetItemChecked(i) }).ToList();
-            for (int i = 0; i < 3; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
+            for (int i = 0; i < settings.Pools.Length; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
             settings.NtpEnabled = checkBox_NTP.Checked;
             settings.NtpServer = textBox_NTP.Text;
             settings.WorkModeEnabled = checkBox_workingMode.Checked;
@@ -1722,7 +1722,7 @@ namespace LTCTool
             }
             var rows = Rows(selectedOnly);
             if (rows.Count == 0) return;
-            for (int i = 0; i < 3; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
+            for (int i = 0; i < settings.Pools.Length; i++) settings.Pools[i].CustomSuffix = customSuffixes[i].Text;
             string ntp = checkBox_NTP.Checked ? textBox_NTP.Text.Trim() : null, mode = checkBox_workingMode.Checked ? SelectedMode() : null;
             RunOnMiners("config", rows, miner =>
             {
